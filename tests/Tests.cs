@@ -1,0 +1,11 @@
+using Xunit;
+
+public class BlockTests
+{
+    [Fact]
+    public void ColdStartResets() {
+        var b = new SAFEDINT_TO_SAFEINT_INTERN { IN = 5, Init = 6, OUT = 7 };
+        b.__coldstart();
+        Assert.Equal((0, 0, 0), (b.IN, b.Init, (int)b.OUT));
+    }
+}
