@@ -20,5 +20,6 @@ public class SAFEDINT_TO_SAFEINT_INTERN
         OUT = __CONST_SAFEINT_0;
     }
     public void __SAFEDINT_TO_SAFEINT_INTERN() {
+        OUT = (short)IN;
     }
 }

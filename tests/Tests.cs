@@ -8,4 +8,11 @@ public class BlockTests
         b.__coldstart();
         Assert.Equal((0, 0, 0), (b.IN, b.Init, (int)b.OUT));
     }
+
+    [Fact]
+    public void CycleSetsOutFromIn() {
+        var b = new SAFEDINT_TO_SAFEINT_INTERN { IN = -1234 };
+        b.__SAFEDINT_TO_SAFEINT_INTERN();
+        Assert.Equal(-1234, b.OUT);
+    }
 }
