@@ -6,7 +6,7 @@ public class BlockTests
     public void ColdStartResets() {
         var b = new SAFEDINT_TO_SAFEINT_INTERN { IN = 5, Init = 6, OUT = 7 };
         b.__coldstart();
-        Assert.Equal((0, 0, 0), (b.IN, b.Init, (int)b.OUT));
+        Assert.Equal((0, 0, 0), (b.IN, b.Init, b.OUT));
     }
 
     [Fact]
